@@ -1,0 +1,12 @@
+namespace HyperCasual.Store.Purchase
+{
+    public class PurchaseManager
+    {
+        public enum Error
+        {
+            ProductUnavailable,
+            PurchaseFailed,
+            RestoreFailed
+        }
+    }
+}
